@@ -54,7 +54,7 @@ namespace System.Workflow.Activities
 	}
 }
 
-// The first file imports these namespaces but calls nothing in them.
+// MyWorkflow.cs imports these namespaces but calls nothing in them.
 namespace System.Workflow.ComponentModel.Compiler { internal class Placeholder { } }
 namespace System.Workflow.ComponentModel.Serialization { internal class Placeholder { } }
 namespace System.Workflow.ComponentModel.Design { internal class Placeholder { } }
